@@ -1,3 +1,4 @@
+using System;
 using Evbera.AutoStar.Common.Types;
 
 namespace Evbera.AutoStar.TuneSecondOrderAberrations
